@@ -1,0 +1,9 @@
+namespace UnityPluginForWindowsPhone
+{
+	/// <summary>
+	/// The game table the player sits at.
+	/// </summary>
+	public class Table
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace UnityPluginForWindowsPhone
+{
+	/// <summary>
+	/// A reward entry given to the player.
+	/// </summary>
+	public class Thuong
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace UnityPluginForWindowsPhone
+{
+	/// <summary>
+	/// An entry of the player's friend list.
+	/// </summary>
+	public class friends
+	{
+	}
+}
