@@ -34,8 +34,8 @@ namespace UnityPluginForWindowsPhone
 		}
 
 		/// <summary>
-		/// Returns 0 when no format is set. Otherwise float.Parse throws on null or unparsable
-		/// text.
+		/// Parses with the fixed format when one is set, else with the current culture. float.Parse
+		/// throws on null or unparsable text.
 		/// </summary>
 		public static float convertfloat(string s)
 		{
@@ -43,7 +43,7 @@ namespace UnityPluginForWindowsPhone
 			{
 				return float.Parse(s, NumberStyles.Float, Provider.pd);
 			}
-			return 0f;
+			return float.Parse(s);
 		}
 	}
 }
