@@ -41,7 +41,8 @@ namespace UnityPluginForWindowsPhone
 
 		public byte readByte()
 		{
-			return this.readBytes(1)[0];
+			this.checkUnread(1);
+			return this.data[this.readpos++];
 		}
 
 		/// <summary>
@@ -49,14 +50,19 @@ namespace UnityPluginForWindowsPhone
 		/// </summary>
 		public byte[] readBytes(int len)
 		{
-			if (len > this.writepos - this.readpos)
-			{
-				throw new EndOfStreamException("Only " + (this.writepos - this.readpos) + " unread bytes, " + len + " wanted.");
-			}
+			this.checkUnread(len);
 			byte[] result = new byte[len];
 			Array.Copy(this.data, this.readpos, result, 0, len);
 			this.readpos += len;
 			return result;
+		}
+
+		private void checkUnread(int len)
+		{
+			if (len > this.writepos - this.readpos)
+			{
+				throw new EndOfStreamException("Only " + (this.writepos - this.readpos) + " unread bytes, " + len + " wanted.");
+			}
 		}
 	}
 }
