@@ -5,15 +5,15 @@ namespace UnityPluginForWindowsPhone
 
     public class myIO
     {
-        public static int bytes2Int(byte[] abyte0)
+        public static int bytes2Int(byte[] bytes)
         {
-            int index = 0;
+            int num = 0;
             for (int i = 0; i < 4; i++)
             {
-                index <<= 8;
-                index |= 0xff & abyte0[i];
+                num <<= 8;
+                num |= 0xff & bytes[i];
             }
-            return index;
+            return num;
         }
 
         public static byte readByte(Message message)
@@ -29,14 +29,12 @@ namespace UnityPluginForWindowsPhone
 
         public static bool readBoolean(Message message)
         {
-            byte byte0 = message.getBuffer().readByte();
-            return (byte0 == 1);
+            return message.getBuffer().readByte() == 1;
         }
 
         public static char readChar(Message message)
         {
-            short byte0 = readShort(message);
-            return (char) byte0;
+            return (char) readShort(message);
         }
 
         public static double readDouble(Message message)
@@ -85,9 +83,9 @@ namespace UnityPluginForWindowsPhone
 
         public static string readString(Message message)
         {
-            short capacity = readShort(message);
-            StringBuilder builder = new StringBuilder(capacity);
-            for (int i = 0; i < capacity; i++)
+            short length = readShort(message);
+            StringBuilder builder = new StringBuilder(length);
+            for (int i = 0; i < length; i++)
             {
                 builder.Append(readChar(message));
             }
@@ -107,9 +105,9 @@ namespace UnityPluginForWindowsPhone
 
         public static int[] readArrayInt(Message message)
         {
-            short byte0 = readShort(message);
-            int[] numArray = new int[byte0];
-            for (int i = 0; i < byte0; i++)
+            short num = readShort(message);
+            int[] numArray = new int[num];
+            for (int i = 0; i < num; i++)
             {
                 numArray[i] = readInt(message);
             }
@@ -118,46 +116,44 @@ namespace UnityPluginForWindowsPhone
 
         public static int[] readArrayByte(Message message)
         {
-            short byte0 = readShort(message);
-            int[] numArray = new int[byte0];
-            for (int i = 0; i < byte0; i++)
+            short num = readShort(message);
+            int[] numArray = new int[num];
+            for (int i = 0; i < num; i++)
             {
                 numArray[i] = readByte(message);
             }
             return numArray;
         }
 
-        public static void writeArrayByte(int[] ai, Message message)
+        public static void writeArrayByte(int[] values, Message message)
         {
-            writeShort((short) ai.Length, message);
-            for (int i = 0; i < ai.Length; i++)
+            writeShort((short) values.Length, message);
+            for (int i = 0; i < values.Length; i++)
             {
-                writeByte(ai[i], message);
+                writeByte(values[i], message);
             }
         }
 
-        public static void writeArrayInt(int[] ai, Message message)
+        public static void writeArrayInt(int[] values, Message message)
         {
-            writeShort((short) ai.Length, message);
-            for (int i = 0; i < ai.Length; i++)
+            writeShort((short) values.Length, message);
+            for (int i = 0; i < values.Length; i++)
             {
-                writeInt(ai[i], message);
+                writeInt(values[i], message);
             }
         }
 
-        public static void write(byte[] abyte0, int i, int j, Message message)
+        public static void write(byte[] bytes, int offset, int len, Message message)
         {
-            BufferData buffer = message.getBuffer();
-            buffer.ensureAvail(j + 2);
-            writeShort(j, message);
-            message.getBuffer().writeBytes(abyte0, i, j);
+            message.getBuffer().ensureAvail(len + 2);
+            writeShort(len, message);
+            message.getBuffer().writeBytes(bytes, offset, len);
         }
 
-        public static void writeBoolean(bool flag, Message message)
+        public static void writeBoolean(bool value, Message message)
         {
-            BufferData buffer = message.getBuffer();
-            buffer.ensureAvail(1);
-            if (flag)
+            message.getBuffer().ensureAvail(1);
+            if (value)
             {
                 message.getBuffer().writeByte(1);
             }
@@ -167,58 +163,52 @@ namespace UnityPluginForWindowsPhone
             }
         }
 
-        public static void writeByte(int i, Message message)
+        public static void writeByte(int value, Message message)
         {
-            BufferData buffer = message.getBuffer();
-            buffer.ensureAvail(1);
-            message.getBuffer().writeByte((byte) i);
+            message.getBuffer().ensureAvail(1);
+            message.getBuffer().writeByte((byte) value);
         }
 
         public static void writeChar(char c, Message message)
         {
-            short word = (short) c;
-            writeShort(word, message);
+            writeShort((short) c, message);
         }
 
-        public static void writeDouble(double d, Message message)
+        public static void writeDouble(double value, Message message)
         {
-            writeLong(BitConverter.DoubleToInt64Bits(d), message);
+            writeLong(BitConverter.DoubleToInt64Bits(value), message);
         }
 
-        public static void writeInt(int i, Message message)
+        public static void writeInt(int value, Message message)
         {
-            BufferData buffer = message.getBuffer();
-            buffer.ensureAvail(4);
+            message.getBuffer().ensureAvail(4);
             for (int j = 3; j >= 0; j--)
             {
-                message.getBuffer().writeByte((byte) (i >> (j * 8)));
+                message.getBuffer().writeByte((byte) (value >> (j * 8)));
             }
         }
 
-        public static void writeLong(long l, Message message)
+        public static void writeLong(long value, Message message)
         {
-            BufferData buffer = message.getBuffer();
-            buffer.ensureAvail(8);
+            message.getBuffer().ensureAvail(8);
             for (int i = 7; i >= 0; i--)
             {
-                message.getBuffer().writeByte((byte)(l >> (i * 8)));
+                message.getBuffer().writeByte((byte)(value >> (i * 8)));
             }
         }
 
-        public static void writeShort(short word0, Message message)
+        public static void writeShort(short value, Message message)
         {
-            BufferData buffer = message.getBuffer();
-            buffer.ensureAvail(2);
+            message.getBuffer().ensureAvail(2);
             for (int n = 1; n >= 0; n--)
             {
-                int i = word0 >> (n << 3);
-                message.getBuffer().writeByte((byte) i);
+                message.getBuffer().writeByte((byte) (value >> (n << 3)));
             }
         }
 
-        public static void writeShort(int i, Message message)
+        public static void writeShort(int value, Message message)
         {
-            writeShort((short) i, message);
+            writeShort((short) value, message);
         }
 
         public static void writeString(string s, Message message)
@@ -227,35 +217,33 @@ namespace UnityPluginForWindowsPhone
             {
                 s = string.Empty;
             }
-            BufferData buffer = message.getBuffer();
             int length = s.Length;
-            buffer.ensureAvail(4 + (2 * length));
+            message.getBuffer().ensureAvail(4 + (2 * length));
             writeShort((short) length, message);
             for (int i = 0; i < length; i++)
             {
-                short c = (short) s[i];
-                writeShort(c, message);
+                writeShort((short) s[i], message);
             }
         }
 
-        public static void writeArrayString(string[] a, Message message)
+        public static void writeArrayString(string[] values, Message message)
         {
-            writeShort((short) a.Length, message);
-            for (int i = 0; i < a.Length; i++)
+            writeShort((short) values.Length, message);
+            for (int i = 0; i < values.Length; i++)
             {
-                writeString(a[i], message);
+                writeString(values[i], message);
             }
         }
 
-        public static byte[] int2Bytes(int i)
+        public static byte[] int2Bytes(int value)
         {
-            byte[] localByteWriter = new byte[4];
+            byte[] bytes = new byte[4];
             for (int index = 3; index >= 0; index--)
             {
-                localByteWriter[index] = (byte) i;
-                i = i >> 8;
+                bytes[index] = (byte) value;
+                value = value >> 8;
             }
-            return localByteWriter;
+            return bytes;
         }
     }
 }
