@@ -20,7 +20,7 @@ namespace UnityPluginForWindowsPhone
 			this.message = message;
 			// Both timestamps start equal. time can later move on while timemain keeps the first
 			// send time.
-			this.time = (this.timemain = time);
+			this.time = this.timemain = time;
 			this.ID = id;
 		}
 	}

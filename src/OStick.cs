@@ -17,17 +17,17 @@ namespace UnityPluginForWindowsPhone
 		public int doxoay;
 		public int level;
 
-		public OStick(int id, string name, long money, long jewel, string image, int sm, int dd, int dx, int lv)
+		public OStick(int id, string name, long money, long jewel, string image, int sucmanh, int duongdan, int doxoay, int level)
 		{
 			this.id = id;
 			this.name = name;
 			this.money = money;
 			this.jewel = jewel;
 			this.image = image;
-			this.sucmanh = sm;
-			this.duongdan = dd;
-			this.doxoay = dx;
-			this.level = lv;
+			this.sucmanh = sucmanh;
+			this.duongdan = duongdan;
+			this.doxoay = doxoay;
+			this.level = level;
 			// Sale prices are not constructor arguments. They always start at 0 and must be set
 			// afterwards if a sale applies.
 			this.moneysale = 0L;

@@ -111,7 +111,7 @@ namespace UnityPluginForWindowsPhone
 				this.isdcchoichungkettour[j] = false;
 			}
 			// Both preferences start at -1, meaning nothing is selected yet.
-			this.tableidpref = (this.touridpref = -1);
+			this.tableidpref = this.touridpref = -1;
 			ShareNetWork.session.ID = 0;
 			this.simplepref = true;
 			this.nick = nick;
@@ -205,7 +205,7 @@ namespace UnityPluginForWindowsPhone
 			{
 				num++;
 				this.MaxOldXp = this.MaxXp;
-				this.MaxXp = (long)((num * 5 + num * (num + 1) / 2 - 1) * 200);
+				this.MaxXp = (num * 5 + num * (num + 1) / 2 - 1) * 200;
 			}
 			return num;
 		}
@@ -221,7 +221,7 @@ namespace UnityPluginForWindowsPhone
 			while (this.xp > this.MaxXp)
 			{
 				num++;
-				this.MaxXp = (long)((num * 5 + num * (num + 1) / 2 - 1) * 200);
+				this.MaxXp = (num * 5 + num * (num + 1) / 2 - 1) * 200;
 			}
 			return num;
 		}

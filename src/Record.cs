@@ -44,7 +44,7 @@ namespace UnityPluginForWindowsPhone
 		/// The argument order differs from the assignment order: danhhoibang comes before
 		/// danhghepbi in the parameters. Callers must pass them in parameter order.
 		/// </summary>
-		public Record(int win, int total, int giveup, int winconsec, long xp, long totalball, long bestmoney, long achievement, int wtour, int totaltour, int numballinhit2, int numballinhit3, int numballinhit4, int numballinturn8, int danhgotbi, int danhhoibang, int danhghepbi)
+		public Record(int win, int total, int giveup, int winconsec, long xp, long totalball, long bestmoney, long achievement, int wintour, int totaltour, int numballinhit2, int numballinhit3, int numballinhit4, int numballinturn8, int danhgotbi, int danhhoibang, int danhghepbi)
 		{
 			this.win = win;
 			this.total = total;
@@ -54,7 +54,7 @@ namespace UnityPluginForWindowsPhone
 			this.totalball = totalball;
 			this.bestmoney = bestmoney;
 			this.achievement = achievement;
-			this.wintour = wtour;
+			this.wintour = wintour;
 			this.totaltour = totaltour;
 			this.numballinhit2 = numballinhit2;
 			this.numballinhit3 = numballinhit3;
@@ -180,9 +180,9 @@ namespace UnityPluginForWindowsPhone
 			this.xp = xp;
 		}
 
-		public void setAchievement(long achi)
+		public void setAchievement(long achievement)
 		{
-			this.achievement = achi;
+			this.achievement = achievement;
 		}
 
 		public void setTotalball(long totalball)

@@ -5,14 +5,14 @@ namespace UnityPluginForWindowsPhone
 	/// </summary>
 	public class StatusMatch
 	{
-		public int idmatch = 0;
+		public int idmatch;
 
-		public string status = null;
+		public string status;
 
-		public StatusMatch(int idm, string mess)
+		public StatusMatch(int idmatch, string status)
 		{
-			this.idmatch = idm;
-			this.status = mess;
+			this.idmatch = idmatch;
+			this.status = status;
 		}
 	}
 }
