@@ -2,17 +2,13 @@ namespace UnityPluginForWindowsPhone
 {
 	public class Point2D
 	{
-
 		public double x;
 		public double y;
-		
+
 		public Point2D(double x, double y)
-
-		{	 
-			this.x=x;
-			this.y=y;
+		{
+			this.x = x;
+			this.y = y;
 		}
-
 	}
-
 }
