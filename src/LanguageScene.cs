@@ -1,7 +1,5 @@
 namespace UnityPluginForWindowsPhone
 {
-    using System;
-
     public class LanguageScene
     {
         public static string about = "Version: 1.0.3\n\nDate of update: 11/08/2015\n\nVersion code: 4\n\nSize: 38Mb\n\nLanguge: English\n\nDevelopers: G-Studio\n\n2014 Copyright";
