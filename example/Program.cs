@@ -8,7 +8,7 @@ public class Program
 {
 	public static void Main()
 	{
-		// Jobs 1 and 2: encode a message, then decode it in the same order.
+		// Encode a message, then decode it in the same order.
 		Message message = new Message();
 		myIO.writeInt(1001, message);
 		myIO.writeString("Bi-a", message);
@@ -17,11 +17,11 @@ public class Program
 		Console.WriteLine("message: " + myIO.readInt(message) + ", " + myIO.readString(message) + ", ["
 			+ string.Join(",", myIO.readArrayInt(message)) + "], " + myIO.readDouble(message));
 
-		// Job 3: an int as four big-endian bytes and back.
+		// An int as four big-endian bytes and back.
 		byte[] bytes = myIO.int2Bytes(-2);
 		Console.WriteLine("int2Bytes(-2): " + BitConverter.ToString(bytes) + ", back: " + myIO.bytes2Int(bytes));
 
-		// Job 4: a full profile with its record, and a lightweight player.
+		// A full profile with its record, and a lightweight player.
 		ShareNetWork.session.ID = 12;
 		Player player = new Player("hero", "Hero", "online", 1, 5000L, 20L, 3, "1,2", 1, 0L);
 		player.record = new Record(10, 15, 1, 4, 2401L, 80L, 9000L, 3L, 1, 2, 5, 2, 1, 3, 4, 6, 7);
@@ -30,18 +30,18 @@ public class Program
 		Player other = new Player(2, "guest", "Guest", 1001L, 1, 4, 0L);
 		Console.WriteLine("other's level: " + other.getLevelOther());
 
-		// Job 5: float text from the server, with the fixed format and with the current culture.
+		// Float text from the server, with the fixed format and with the current culture.
 		Provider.setprovider(0);
 		Console.WriteLine("convertfloat(\"12.5\") fixed: " + Provider.convertfloat("12.5"));
 		Provider.setprovider(1);
 		Console.WriteLine("convertfloat(\"2.5\") culture: " + Provider.convertfloat("2.5"));
 
-		// Job 6: interface texts, read and replaced at run time.
+		// Interface texts, read and replaced at run time.
 		Console.WriteLine("VN.capdo + 3: " + VN.capdo + 3);
 		LanguageScene.account = "Account";
 		Console.WriteLine("LanguageScene.account: " + LanguageScene.account);
 
-		// Job 7: game data records.
+		// Game data records.
 		Rank rank = new Rank(1, "hero", "Hero", 5000L, 3L, 2401L, 0L);
 		rank.setXp(2500L);
 		OStick stick = new OStick(4, "Oak", 1000L, 0L, "oak.png", 5, 4, 3, 2);

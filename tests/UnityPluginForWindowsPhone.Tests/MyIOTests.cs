@@ -6,7 +6,7 @@ using Xunit;
 namespace UnityPluginForWindowsPhone.Tests
 {
 	/// <summary>
-	/// Jobs 1-3: encoding and decoding a Message with myIO, and int2Bytes/bytes2Int.
+	/// Encoding and decoding a Message with myIO, and int2Bytes/bytes2Int.
 	/// </summary>
 	public class MyIOTests
 	{

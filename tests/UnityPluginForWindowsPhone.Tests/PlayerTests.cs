@@ -4,7 +4,7 @@ using Xunit;
 namespace UnityPluginForWindowsPhone.Tests
 {
 	/// <summary>
-	/// Job 4: the player profile, its session reset and its level curve.
+	/// The player profile, its session reset and its level curve.
 	/// </summary>
 	public class PlayerTests
 	{

@@ -6,7 +6,7 @@ using Xunit;
 namespace UnityPluginForWindowsPhone.Tests
 {
 	/// <summary>
-	/// Job 5: parsing a float from server text whatever the device culture.
+	/// Parsing a float from server text whatever the device culture.
 	/// </summary>
 	public class ProviderTests
 	{

@@ -4,7 +4,7 @@ using Xunit;
 namespace UnityPluginForWindowsPhone.Tests
 {
 	/// <summary>
-	/// Jobs 6 and 7: interface texts replaced at run time, and data records keeping what they are
+	/// Interface texts replaced at run time, and data records keeping what they are
 	/// given.
 	/// </summary>
 	public class TextsAndRecordsTests
